@@ -7,6 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using dbAutoTrack.DataReports;
+using dbAutoTrack.DataReports.Design;
 
 namespace DataReportWeb
 {
