@@ -19,7 +19,7 @@ namespace dbAutoTrack.DataReports
 
 	public enum BorderLineStyle { None, Solid }
 
-	public enum SizeMode { Clip, Stretch, StretchImage, Zoom }
+	public enum SizeMode { Stretch, StretchImage, Zoom }
 
 	public abstract class dbATControl
 	{
@@ -197,7 +197,7 @@ namespace dbAutoTrack.DataReports
 			}
 			if(bytes == null)
 				return "";
-			string fit = SizeMode == SizeMode.Zoom ? "contain" : SizeMode == SizeMode.Clip ? "none" : "fill";
+			string fit = SizeMode == SizeMode.Zoom ? "contain" : "fill";
 			return "<img style=\"width:100%;height:100%;object-fit:" + fit + "\" src=\"data:image/png;base64," + Convert.ToBase64String(bytes) + "\">";
 		}
 	}

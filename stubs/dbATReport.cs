@@ -33,6 +33,14 @@ namespace dbAutoTrack.DataReports.Design
 		public object DataSource { get; set; }
 		public int MaxPages { get; private set; }
 
+		/// <summary>
+		/// Where the page footers start on a page.
+		/// </summary>
+		private float Room
+		{
+			get { return PageHeight - _sections.OfType<PageFooter>().Sum(s => s.Height); }
+		}
+
 		public event EventHandler ReportStart;
 		public event EventHandler DataInitialize;
 		public event EventHandler DataFetch;
@@ -114,7 +122,7 @@ namespace dbAutoTrack.DataReports.Design
 				foreach(StringBuilder page in _pages)
 				{
 					_page = page;
-					_y = PageHeight - _sections.OfType<PageFooter>().Sum(s => s.Height);
+					_y = Room;
 					PrintAll<PageFooter>();
 				}
 			}
@@ -186,8 +194,7 @@ namespace dbAutoTrack.DataReports.Design
 			float height = section.Height;
 			foreach(dbATControl control in section.Controls)
 				height = Math.Max(height, section.Height + control.Render(content) - control.Height);
-			float room = PageHeight - _sections.OfType<PageFooter>().Sum(s => s.Height);
-			if(_paged && !pageBand && (_newPage || _y > _bodyTop && _y + height > room))
+			if(_paged && !pageBand && (_newPage || _y > _bodyTop && _y + height > Room))
 				StartPage();
 			_page.AppendFormat(CultureInfo.InvariantCulture, "<div style=\"position:absolute;left:0;top:{0}pt;width:{1}pt;height:{2}pt;{3}\">{4}</div>", _y, ReportWidth, height, dbATControl.Css("background", section.BackColor), content);
 			_y += height;
