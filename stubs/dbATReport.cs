@@ -65,9 +65,7 @@ namespace dbAutoTrack.DataReports.Design
 		/// </summary>
 		internal object ValueOf(string name)
 		{
-			if(_fields.ContainsKey(name))
-				return _fields[name].Value;
-			return _row != null && _row.Table.Columns.Contains(name) ? _row[name] : null;
+			return _fields.ContainsKey(name) || _row != null && _row.Table.Columns.Contains(name) ? GetCurrentDBValue(name) : null;
 		}
 
 		/// <summary>
