@@ -422,6 +422,7 @@ public class Invoice : dbATReport {
 																						  this.dbATTextBox3,
 																						  this.dbATLine5,
 																						  this.dbATLine6});
+		this.OrderIDHeader.DataField = "OrderID";
 		this.OrderIDHeader.GroupKeepTogether = dbAutoTrack.DataReports.GroupKeepTogether.FirstDetail;
 		this.OrderIDHeader.Height = 220F;
 		this.OrderIDHeader.Index = 1;
@@ -1062,7 +1063,7 @@ public class Invoice : dbATReport {
 	private void OderIDFooter_Initialize(object sender, System.EventArgs e)
 	{
 		double Freight;
-		Freight = Convert.ToDouble(GetCurrentDBValue("Freight"));
+		Freight = GetCurrentDBValue("Freight") is DBNull ? 0 : Convert.ToDouble(GetCurrentDBValue("Freight"));
 		tbxFreight.Value = Freight;
 		tbxTotal.Value = Convert.ToDouble(tbxInvoiceSubtotal.Value) + Freight;
 	}

@@ -328,6 +328,7 @@ public class Orders : dbATReport
 																					this.lblQuantity,
 																					this.lblDiscount,
 																					this.lblExtendedPrice});
+		this.ghOrder.DataField = "OrderID";
 		this.ghOrder.GroupKeepTogether = dbAutoTrack.DataReports.GroupKeepTogether.FirstDetail;
 		this.ghOrder.Height = 76F;
 		this.ghOrder.Index = 1;

@@ -155,6 +155,7 @@ public class SalesByCategory:dbATReport
             this.tbxDescription,
             this.tbxCategoryName,
             this.dbATLine1});
+        this.CategoryNameHeader.DataField = "CategoryName";
         this.CategoryNameHeader.GroupKeepTogether = dbAutoTrack.DataReports.GroupKeepTogether.True;
         this.CategoryNameHeader.Height = 156F;
         this.CategoryNameHeader.Index = 1;

@@ -40,22 +40,18 @@ namespace dbAutoTrack.DataReports
 	public class Detail : Section { }
 
 	/// <summary>
-	/// Prints again whenever a column bound in it differs from the previous row's.
+	/// Prints again whenever its key column, DataField, differs from the previous row's; with
+	/// no key it prints once.
 	/// </summary>
 	public class GroupHeader : Section
 	{
 		public int Index { get; set; }
 		public GroupKeepTogether GroupKeepTogether { get; set; }
+		public string DataField { get; set; }
 
 		internal bool Breaks(DataRow previous, DataRow row)
 		{
-			foreach(dbATControl control in Controls)
-			{
-				string field = control.DataField;
-				if(!string.IsNullOrEmpty(field) && row.Table.Columns.Contains(field) && !Equals(previous[field], row[field]))
-					return true;
-			}
-			return false;
+			return !string.IsNullOrEmpty(DataField) && !Equals(previous[DataField], row[DataField]);
 		}
 	}
 

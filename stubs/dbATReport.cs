@@ -148,7 +148,7 @@ namespace dbAutoTrack.DataReports.Design
 
 		/// <summary>
 		/// The outermost group that starts between the two rows; every group at the first or
-		/// past the last row, none while all their bound columns stay the same.
+		/// past the last row, none while their key columns stay the same.
 		/// </summary>
 		private static int FirstBreak(List<GroupHeader> headers, DataRow previous, DataRow row)
 		{

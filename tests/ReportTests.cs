@@ -114,17 +114,22 @@ public class ReportTests
 	[Fact]
 	public void InvoicePrintsEachOrderOnItsOwnPageWithSubtotalFreightAndTotal()
 	{
-		string[] pages = Pages(Render(new Invoice(), SampleData.GetInvoiceData()));
-		var orders = SampleData.GetInvoiceData().Rows.Cast<DataRow>().GroupBy(r => r["OrderID"]).ToArray();
+		DataTable data = SampleData.GetInvoiceData();
+		// An order with no freight is charged none.
+		foreach(DataRow row in data.Select("OrderID = " + data.Rows[0]["OrderID"]))
+			row["Freight"] = DBNull.Value;
+		var orders = data.Rows.Cast<DataRow>().GroupBy(r => r["OrderID"]).ToArray();
+		string[] pages = Pages(Render(new Invoice(), data));
 		Assert.Equal(orders.Length, pages.Length);
 		for(int i = 0; i < orders.Length; i++)
 		{
 			DataRow first = orders[i].First();
 			decimal subtotal = orders[i].Sum(r => (decimal)r["ExtendedPrice"]);
+			decimal freight = first["Freight"] as decimal? ?? 0;
 			Shows(pages[i], first["ShipCity"] + "  " + Convert.ToString(first["ShipRegion"]) + "  " + first["ShipPostalCode"]);
 			Shows(pages[i], Money(subtotal), true);
-			Shows(pages[i], Money(first["Freight"]), true);
-			Shows(pages[i], Money(subtotal + (decimal)first["Freight"]), true);
+			Shows(pages[i], Money(freight), true);
+			Shows(pages[i], Money(subtotal + freight), true);
 		}
 	}
 
