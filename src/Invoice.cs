@@ -25,7 +25,7 @@ public class Invoice : dbATReport {
 	/// <summary>
 	/// This footer has NewPage.After, so each invoice ends its own page.
 	/// </summary>
-	private dbAutoTrack.DataReports.GroupFooter OderIDFooter;
+	private dbAutoTrack.DataReports.GroupFooter OrderIDFooter;
 
 	private dbAutoTrack.DataReports.dbATPicture picLogo;
 	private dbAutoTrack.DataReports.dbATLine dbATLine1;
@@ -160,7 +160,7 @@ public class Invoice : dbATReport {
 		this.dbATTextBox3 = new dbAutoTrack.DataReports.dbATTextBox();
 		this.dbATLine5 = new dbAutoTrack.DataReports.dbATLine();
 		this.dbATLine6 = new dbAutoTrack.DataReports.dbATLine();
-		this.OderIDFooter = new dbAutoTrack.DataReports.GroupFooter();
+		this.OrderIDFooter = new dbAutoTrack.DataReports.GroupFooter();
 		this.lblTotal = new dbAutoTrack.DataReports.dbATLabel();
 		this.tbxTotal = new dbAutoTrack.DataReports.dbATTextBox();
 		this.tbxFreight = new dbAutoTrack.DataReports.dbATTextBox();
@@ -873,9 +873,9 @@ public class Invoice : dbATReport {
 		this.dbATLine6.Y1 = 186F;
 		this.dbATLine6.Y2 = 186F;
 		// 
-		// OderIDFooter
+		// OrderIDFooter
 		// 
-		this.OderIDFooter.Controls.AddRange(new dbAutoTrack.DataReports.dbATControl[] {
+		this.OrderIDFooter.Controls.AddRange(new dbAutoTrack.DataReports.dbATControl[] {
 																						 this.lblTotal,
 																						 this.tbxTotal,
 																						 this.tbxFreight,
@@ -885,10 +885,10 @@ public class Invoice : dbATReport {
 																						 this.dbATLine2,
 																						 this.dbATLine3,
 																						 this.dbATLine7});
-		this.OderIDFooter.Height = 101F;
-		this.OderIDFooter.Name = "OderIDFooter";
-		this.OderIDFooter.NewPage = dbAutoTrack.DataReports.NewPage.After;
-		this.OderIDFooter.Initialize += new System.EventHandler(this.OderIDFooter_Initialize);
+		this.OrderIDFooter.Height = 101F;
+		this.OrderIDFooter.Name = "OrderIDFooter";
+		this.OrderIDFooter.NewPage = dbAutoTrack.DataReports.NewPage.After;
+		this.OrderIDFooter.Initialize += new System.EventHandler(this.OrderIDFooter_Initialize);
 		// 
 		// lblTotal
 		// 
@@ -896,7 +896,7 @@ public class Invoice : dbATReport {
 		this.lblTotal.Height = 24F;
 		this.lblTotal.Left = 378F;
 		this.lblTotal.Name = "lblTotal";
-		this.lblTotal.Parent = this.OderIDFooter;
+		this.lblTotal.Parent = this.OrderIDFooter;
 		this.lblTotal.Text = "Total:";
 		this.lblTotal.TextAlign = System.Drawing.ContentAlignment.TopRight;
 		this.lblTotal.TextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -911,7 +911,7 @@ public class Invoice : dbATReport {
 		this.tbxTotal.Left = 456F;
 		this.tbxTotal.Name = "tbxTotal";
 		this.tbxTotal.OutputFormat = "$#,##0.00";
-		this.tbxTotal.Parent = this.OderIDFooter;
+		this.tbxTotal.Parent = this.OrderIDFooter;
 		this.tbxTotal.SummaryFunc = dbAutoTrack.DataReports.AggregateType.Sum;
 		this.tbxTotal.Text = "Total:";
 		this.tbxTotal.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -927,7 +927,7 @@ public class Invoice : dbATReport {
 		this.tbxFreight.Left = 456F;
 		this.tbxFreight.Name = "tbxFreight";
 		this.tbxFreight.OutputFormat = "$#,##0.00";
-		this.tbxFreight.Parent = this.OderIDFooter;
+		this.tbxFreight.Parent = this.OrderIDFooter;
 		this.tbxFreight.Text = "Freight";
 		this.tbxFreight.TextAlign = System.Drawing.ContentAlignment.TopRight;
 		this.tbxFreight.TextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -940,7 +940,7 @@ public class Invoice : dbATReport {
 		this.lblFreight.Height = 24F;
 		this.lblFreight.Left = 378F;
 		this.lblFreight.Name = "lblFreight";
-		this.lblFreight.Parent = this.OderIDFooter;
+		this.lblFreight.Parent = this.OrderIDFooter;
 		this.lblFreight.Text = "Freight:";
 		this.lblFreight.TextAlign = System.Drawing.ContentAlignment.TopRight;
 		this.lblFreight.TextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -953,7 +953,7 @@ public class Invoice : dbATReport {
 		this.lblSubtotal.Height = 24F;
 		this.lblSubtotal.Left = 378F;
 		this.lblSubtotal.Name = "lblSubtotal";
-		this.lblSubtotal.Parent = this.OderIDFooter;
+		this.lblSubtotal.Parent = this.OrderIDFooter;
 		this.lblSubtotal.Text = "Subtotal:";
 		this.lblSubtotal.TextAlign = System.Drawing.ContentAlignment.TopRight;
 		this.lblSubtotal.TextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -968,7 +968,7 @@ public class Invoice : dbATReport {
 		this.tbxInvoiceSubtotal.Left = 456F;
 		this.tbxInvoiceSubtotal.Name = "tbxInvoiceSubtotal";
 		this.tbxInvoiceSubtotal.OutputFormat = "$#,##0.00";
-		this.tbxInvoiceSubtotal.Parent = this.OderIDFooter;
+		this.tbxInvoiceSubtotal.Parent = this.OrderIDFooter;
 		this.tbxInvoiceSubtotal.SummaryFunc = dbAutoTrack.DataReports.AggregateType.Sum;
 		this.tbxInvoiceSubtotal.Text = "ExtendedPrice";
 		this.tbxInvoiceSubtotal.TextAlign = System.Drawing.ContentAlignment.TopRight;
@@ -985,7 +985,7 @@ public class Invoice : dbATReport {
 		this.dbATLine2.LineColor = System.Drawing.Color.Navy;
 		this.dbATLine2.LineWeight = 1F;
 		this.dbATLine2.Name = "dbATLine2";
-		this.dbATLine2.Parent = this.OderIDFooter;
+		this.dbATLine2.Parent = this.OrderIDFooter;
 		this.dbATLine2.X1 = 384F;
 		this.dbATLine2.X2 = 570F;
 		this.dbATLine2.Y1 = 30F;
@@ -1000,7 +1000,7 @@ public class Invoice : dbATReport {
 		this.dbATLine3.LineColor = System.Drawing.Color.Navy;
 		this.dbATLine3.LineWeight = 1F;
 		this.dbATLine3.Name = "dbATLine3";
-		this.dbATLine3.Parent = this.OderIDFooter;
+		this.dbATLine3.Parent = this.OrderIDFooter;
 		this.dbATLine3.X1 = 384F;
 		this.dbATLine3.X2 = 570F;
 		this.dbATLine3.Y1 = 60F;
@@ -1014,7 +1014,7 @@ public class Invoice : dbATReport {
 		this.dbATLine7.BorderTopColor = System.Drawing.Color.Transparent;
 		this.dbATLine7.LineWeight = 1.25F;
 		this.dbATLine7.Name = "dbATLine7";
-		this.dbATLine7.Parent = this.OderIDFooter;
+		this.dbATLine7.Parent = this.OrderIDFooter;
 		this.dbATLine7.X1 = 384F;
 		this.dbATLine7.X2 = 570F;
 		this.dbATLine7.Y1 = 96F;
@@ -1039,7 +1039,7 @@ public class Invoice : dbATReport {
 																		 this.PageHeader,
 																		 this.OrderIDHeader,
 																		 this.Detail,
-																		 this.OderIDFooter,
+																		 this.OrderIDFooter,
 																		 this.PageFooter});
 		this.ReportStart += new System.EventHandler(this.Invoice_ReportStart);
 		this.ReportEnd += new System.EventHandler(this.Invoice_ReportEnd);
@@ -1060,7 +1060,7 @@ public class Invoice : dbATReport {
 		tbxDatePrinted.Value = _datetime;
 	}
 
-	private void OderIDFooter_Initialize(object sender, System.EventArgs e)
+	private void OrderIDFooter_Initialize(object sender, System.EventArgs e)
 	{
 		double Freight;
 		Freight = GetCurrentDBValue("Freight") is DBNull ? 0 : Convert.ToDouble(GetCurrentDBValue("Freight"));
