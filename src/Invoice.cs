@@ -55,7 +55,7 @@ public class Invoice : dbATReport {
 	private dbAutoTrack.DataReports.dbATTextBox tbxCustomerID;
 	private dbAutoTrack.DataReports.dbATTextBox tbxSalesperson;
 	private dbAutoTrack.DataReports.dbATTextBox tbxOrderDate;
-	private dbAutoTrack.DataReports.dbATTextBox dbATTextBox3;
+	private dbAutoTrack.DataReports.dbATTextBox tbxShipVia;
 	private dbAutoTrack.DataReports.dbATTextBox tbxRequiredDate;
 	private dbAutoTrack.DataReports.dbATTextBox tbxShippedDate;
 
@@ -157,7 +157,7 @@ public class Invoice : dbATReport {
 		this.tbxOrderDate = new dbAutoTrack.DataReports.dbATTextBox();
 		this.tbxRequiredDate = new dbAutoTrack.DataReports.dbATTextBox();
 		this.tbxShippedDate = new dbAutoTrack.DataReports.dbATTextBox();
-		this.dbATTextBox3 = new dbAutoTrack.DataReports.dbATTextBox();
+		this.tbxShipVia = new dbAutoTrack.DataReports.dbATTextBox();
 		this.dbATLine5 = new dbAutoTrack.DataReports.dbATLine();
 		this.dbATLine6 = new dbAutoTrack.DataReports.dbATLine();
 		this.OrderIDFooter = new dbAutoTrack.DataReports.GroupFooter();
@@ -419,7 +419,7 @@ public class Invoice : dbATReport {
 																						  this.tbxOrderDate,
 																						  this.tbxRequiredDate,
 																						  this.tbxShippedDate,
-																						  this.dbATTextBox3,
+																						  this.tbxShipVia,
 																						  this.dbATLine5,
 																						  this.dbATLine6});
 		this.OrderIDHeader.DataField = "OrderID";
@@ -828,22 +828,22 @@ public class Invoice : dbATReport {
 		this.tbxShippedDate.Top = 150F;
 		this.tbxShippedDate.Width = 84F;
 		// 
-		// dbATTextBox3
+		// tbxShipVia
 		// 
-		this.dbATTextBox3.BorderBottomStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
-		this.dbATTextBox3.BorderLeftStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
-		this.dbATTextBox3.BorderRightStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
-		this.dbATTextBox3.CanGrow = false;
-		this.dbATTextBox3.DataField = "Shippers.CompanyName";
-		this.dbATTextBox3.Height = 24F;
-		this.dbATTextBox3.Left = 486F;
-		this.dbATTextBox3.Name = "dbATTextBox3";
-		this.dbATTextBox3.Parent = this.OrderIDHeader;
-		this.dbATTextBox3.Text = "Shippers.CompanyName";
-		this.dbATTextBox3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-		this.dbATTextBox3.TextFont = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-		this.dbATTextBox3.Top = 150F;
-		this.dbATTextBox3.Width = 84F;
+		this.tbxShipVia.BorderBottomStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
+		this.tbxShipVia.BorderLeftStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
+		this.tbxShipVia.BorderRightStyle = dbAutoTrack.DataReports.BorderLineStyle.Solid;
+		this.tbxShipVia.CanGrow = false;
+		this.tbxShipVia.DataField = "Shippers.CompanyName";
+		this.tbxShipVia.Height = 24F;
+		this.tbxShipVia.Left = 486F;
+		this.tbxShipVia.Name = "tbxShipVia";
+		this.tbxShipVia.Parent = this.OrderIDHeader;
+		this.tbxShipVia.Text = "Shippers.CompanyName";
+		this.tbxShipVia.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+		this.tbxShipVia.TextFont = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+		this.tbxShipVia.Top = 150F;
+		this.tbxShipVia.Width = 84F;
 		// 
 		// dbATLine5
 		// 
