@@ -1062,8 +1062,7 @@ public class Invoice : dbATReport {
 
 	private void OrderIDFooter_Initialize(object sender, System.EventArgs e)
 	{
-		double Freight;
-		Freight = GetCurrentDBValue("Freight") is DBNull ? 0 : Convert.ToDouble(GetCurrentDBValue("Freight"));
+		double Freight = GetCurrentDBValue("Freight") is DBNull ? 0 : Convert.ToDouble(GetCurrentDBValue("Freight"));
 		tbxFreight.Value = Freight;
 		tbxTotal.Value = Convert.ToDouble(tbxInvoiceSubtotal.Value) + Freight;
 	}
