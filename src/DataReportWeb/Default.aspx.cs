@@ -90,8 +90,7 @@ namespace DataReportWeb
 					if(rptEmployeeProfile == null)
 					{
 						rptEmployeeProfile = new EmployeeProfile();
-						string dataPath = GetDataPath();
-						rptEmployeeProfile.DataSource = SampleData.GetEmployeeData(dataPath);
+						rptEmployeeProfile.DataSource = SampleData.GetEmployeeData(GetDataPath());
 					}
 					return rptEmployeeProfile;
 				case 3 :
@@ -112,8 +111,7 @@ namespace DataReportWeb
 					if(rptSalesByCategory == null)
 					{
 						rptSalesByCategory = new SalesByCategory();
-						string dataPath = GetDataPath();
-						rptSalesByCategory.DataSource = SampleData.GetCategoriesData(dataPath);
+						rptSalesByCategory.DataSource = SampleData.GetCategoriesData(GetDataPath());
 					}
 					return rptSalesByCategory;
 				default :
@@ -129,9 +127,7 @@ namespace DataReportWeb
 		/// </summary>
 		string GetDataPath()
 		{
-			string sep = @"\";
-			char[] del = sep.ToCharArray();
-			string[] path = this.MapPath("..\\").Split(del);
+			string[] path = this.MapPath("..\\").Split('\\');
 			string dataPath = "";
 			for(int i = 0; i < path.Length; i++)
 			{
